@@ -12,6 +12,7 @@ using System.ComponentModel;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
+namespace WebZalnevex {
 
 // 
 // Ce code source a été généré par wsdl, Version=4.6.1055.0.
@@ -730,4 +731,5 @@ public partial class ezalnevexl : System.Web.Services.Protocols.SoapHttpClientPr
             this.ConnexionBackOfficeCompleted(this, new ConnexionBackOfficeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
+}
 }

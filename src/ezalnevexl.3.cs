@@ -10,6 +10,7 @@
  * base class's InvokeCompletedEventArgs into the typed arguments raised to subscribers.
  */
 using System.Xml.Serialization;
+namespace WebZalnevex {
 
 public partial class ezalnevexl : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
@@ -688,4 +689,88 @@ public partial class ezalnevexl : System.Web.Services.Protocols.SoapHttpClientPr
             this.LireNombrePhotosProduitCompleted(this, new LireNombrePhotosProduitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/LireNombreMaximumNouveautés", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public int LireNombreMaximumNouveautés() {
+        object[] results = this.Invoke("LireNombreMaximumNouveautés", new object[0]);
+        return ((int)(results[0]));
+    }
+    
+    /// <remarks/>
+    public System.IAsyncResult BeginLireNombreMaximumNouveautés(System.AsyncCallback callback, object asyncState) {
+        return this.BeginInvoke("LireNombreMaximumNouveautés", new object[0], callback, asyncState);
+    }
+    
+    /// <remarks/>
+    public int EndLireNombreMaximumNouveautés(System.IAsyncResult asyncResult) {
+        object[] results = this.EndInvoke(asyncResult);
+        return ((int)(results[0]));
+    }
+    
+    /// <remarks/>
+    public void LireNombreMaximumNouveautésAsync() {
+        this.LireNombreMaximumNouveautésAsync(null);
+    }
+    
+    /// <remarks/>
+    public void LireNombreMaximumNouveautésAsync(object userState) {
+        if ((this.LireNombreMaximumNouveautésOperationCompleted == null)) {
+            this.LireNombreMaximumNouveautésOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLireNombreMaximumNouveautésOperationCompleted);
+        }
+        this.InvokeAsync("LireNombreMaximumNouveautés", new object[0], this.LireNombreMaximumNouveautésOperationCompleted, userState);
+    }
+    
+    private void OnLireNombreMaximumNouveautésOperationCompleted(object arg) {
+        if ((this.LireNombreMaximumNouveautésCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.LireNombreMaximumNouveautésCompleted(this, new LireNombreMaximumNouveautésCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/ModifierNombreMaximumNouveautés", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public bool ModifierNombreMaximumNouveautés([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int nNombreMaximum) {
+        object[] results = this.Invoke("ModifierNombreMaximumNouveautés", new object[] {
+                    nNombreMaximum});
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public System.IAsyncResult BeginModifierNombreMaximumNouveautés(int nNombreMaximum, System.AsyncCallback callback, object asyncState) {
+        return this.BeginInvoke("ModifierNombreMaximumNouveautés", new object[] {
+                    nNombreMaximum}, callback, asyncState);
+    }
+    
+    /// <remarks/>
+    public bool EndModifierNombreMaximumNouveautés(System.IAsyncResult asyncResult) {
+        object[] results = this.EndInvoke(asyncResult);
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public void ModifierNombreMaximumNouveautésAsync(int nNombreMaximum) {
+        this.ModifierNombreMaximumNouveautésAsync(nNombreMaximum, null);
+    }
+    
+    /// <remarks/>
+    public void ModifierNombreMaximumNouveautésAsync(int nNombreMaximum, object userState) {
+        if ((this.ModifierNombreMaximumNouveautésOperationCompleted == null)) {
+            this.ModifierNombreMaximumNouveautésOperationCompleted = new System.Threading.SendOrPostCallback(this.OnModifierNombreMaximumNouveautésOperationCompleted);
+        }
+        this.InvokeAsync("ModifierNombreMaximumNouveautés", new object[] {
+                    nNombreMaximum}, this.ModifierNombreMaximumNouveautésOperationCompleted, userState);
+    }
+    
+    private void OnModifierNombreMaximumNouveautésOperationCompleted(object arg) {
+        if ((this.ModifierNombreMaximumNouveautésCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.ModifierNombreMaximumNouveautésCompleted(this, new ModifierNombreMaximumNouveautésCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+}
 }

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Web.Services.Protocols;
 using System;
 using System.Xml.Serialization;
+namespace WebZalnevex {
 
 
 public partial class ezalnevexl : System.Web.Services.Protocols.SoapHttpClientProtocol {
@@ -678,4 +679,5 @@ public partial class ezalnevexl : System.Web.Services.Protocols.SoapHttpClientPr
                     nIDProduitRéférence,
                     nRole}, this.ListeProduitsLiésOperationCompleted, userState);
     }
+}
 }

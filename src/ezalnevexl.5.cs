@@ -15,6 +15,7 @@ using System.ComponentModel;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
+namespace WebZalnevex {
 public partial class ezalnevexl : SoapHttpClientProtocol {
 	/// <summary>
 	/// Passes null as userState, so the completed event carries no caller token to tell this call
@@ -658,4 +659,5 @@ public partial class ezalnevexl : SoapHttpClientProtocol {
 	public System.IAsyncResult BeginActualiserFamilles(System.AsyncCallback callback, object asyncState) {
 		return this.BeginInvoke("ActualiserFamilles", new object[0], callback, asyncState);
 	}
+}
 }

@@ -13,6 +13,7 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using System.ComponentModel;
+namespace WebZalnevex {
 
 public partial class ezalnevexl : System.Web.Services.Protocols.SoapHttpClientProtocol {
     
@@ -850,4 +851,1085 @@ public partial class ezalnevexl : System.Web.Services.Protocols.SoapHttpClientPr
         // method was called.
         this.InvokeAsync("LireInformationsLegales", new object[0], this.LireInformationsLegalesOperationCompleted, userState);
     }
+    
+    private void OnLireInformationsLegalesOperationCompleted(object arg) {
+        if ((this.LireInformationsLegalesCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.LireInformationsLegalesCompleted(this, new LireInformationsLegalesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/LireNomSociété", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string LireNomSociété() {
+        object[] results = this.Invoke("LireNomSociété", new object[0]);
+        return ((string)(results[0]));
+    }
+    
+    /// <remarks/>
+    public System.IAsyncResult BeginLireNomSociété(System.AsyncCallback callback, object asyncState) {
+        return this.BeginInvoke("LireNomSociété", new object[0], callback, asyncState);
+    }
+    
+    /// <remarks/>
+    public string EndLireNomSociété(System.IAsyncResult asyncResult) {
+        object[] results = this.EndInvoke(asyncResult);
+        return ((string)(results[0]));
+    }
+    
+    /// <remarks/>
+    public void LireNomSociétéAsync() {
+        this.LireNomSociétéAsync(null);
+    }
+    
+    /// <remarks/>
+    public void LireNomSociétéAsync(object userState) {
+        if ((this.LireNomSociétéOperationCompleted == null)) {
+            this.LireNomSociétéOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLireNomSociétéOperationCompleted);
+        }
+        this.InvokeAsync("LireNomSociété", new object[0], this.LireNomSociétéOperationCompleted, userState);
+    }
+    
+    private void OnLireNomSociétéOperationCompleted(object arg) {
+        if ((this.LireNomSociétéCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.LireNomSociétéCompleted(this, new LireNomSociétéCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/ModifierNomSociété", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public bool ModifierNomSociété([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sNomSociété) {
+        object[] results = this.Invoke("ModifierNomSociété", new object[] {
+                    sNomSociété});
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public System.IAsyncResult BeginModifierNomSociété(string sNomSociété, System.AsyncCallback callback, object asyncState) {
+        return this.BeginInvoke("ModifierNomSociété", new object[] {
+                    sNomSociété}, callback, asyncState);
+    }
+    
+    /// <remarks/>
+    public bool EndModifierNomSociété(System.IAsyncResult asyncResult) {
+        object[] results = this.EndInvoke(asyncResult);
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public void ModifierNomSociétéAsync(string sNomSociété) {
+        this.ModifierNomSociétéAsync(sNomSociété, null);
+    }
+    
+    /// <remarks/>
+    public void ModifierNomSociétéAsync(string sNomSociété, object userState) {
+        if ((this.ModifierNomSociétéOperationCompleted == null)) {
+            this.ModifierNomSociétéOperationCompleted = new System.Threading.SendOrPostCallback(this.OnModifierNomSociétéOperationCompleted);
+        }
+        this.InvokeAsync("ModifierNomSociété", new object[] {
+                    sNomSociété}, this.ModifierNomSociétéOperationCompleted, userState);
+    }
+    
+    private void OnModifierNomSociétéOperationCompleted(object arg) {
+        if ((this.ModifierNomSociétéCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.ModifierNomSociétéCompleted(this, new ModifierNomSociétéCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/LireAdresseSociété", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string LireAdresseSociété() {
+        object[] results = this.Invoke("LireAdresseSociété", new object[0]);
+        return ((string)(results[0]));
+    }
+    
+    /// <remarks/>
+    public System.IAsyncResult BeginLireAdresseSociété(System.AsyncCallback callback, object asyncState) {
+        return this.BeginInvoke("LireAdresseSociété", new object[0], callback, asyncState);
+    }
+    
+    /// <remarks/>
+    public string EndLireAdresseSociété(System.IAsyncResult asyncResult) {
+        object[] results = this.EndInvoke(asyncResult);
+        return ((string)(results[0]));
+    }
+    
+    /// <remarks/>
+    public void LireAdresseSociétéAsync() {
+        this.LireAdresseSociétéAsync(null);
+    }
+    
+    /// <remarks/>
+    public void LireAdresseSociétéAsync(object userState) {
+        if ((this.LireAdresseSociétéOperationCompleted == null)) {
+            this.LireAdresseSociétéOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLireAdresseSociétéOperationCompleted);
+        }
+        this.InvokeAsync("LireAdresseSociété", new object[0], this.LireAdresseSociétéOperationCompleted, userState);
+    }
+    
+    private void OnLireAdresseSociétéOperationCompleted(object arg) {
+        if ((this.LireAdresseSociétéCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.LireAdresseSociétéCompleted(this, new LireAdresseSociétéCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/ModifierAdresseSociété", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public bool ModifierAdresseSociété([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sAdresseSociété) {
+        object[] results = this.Invoke("ModifierAdresseSociété", new object[] {
+                    sAdresseSociété});
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public System.IAsyncResult BeginModifierAdresseSociété(string sAdresseSociété, System.AsyncCallback callback, object asyncState) {
+        return this.BeginInvoke("ModifierAdresseSociété", new object[] {
+                    sAdresseSociété}, callback, asyncState);
+    }
+    
+    /// <remarks/>
+    public bool EndModifierAdresseSociété(System.IAsyncResult asyncResult) {
+        object[] results = this.EndInvoke(asyncResult);
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public void ModifierAdresseSociétéAsync(string sAdresseSociété) {
+        this.ModifierAdresseSociétéAsync(sAdresseSociété, null);
+    }
+    
+    /// <remarks/>
+    public void ModifierAdresseSociétéAsync(string sAdresseSociété, object userState) {
+        if ((this.ModifierAdresseSociétéOperationCompleted == null)) {
+            this.ModifierAdresseSociétéOperationCompleted = new System.Threading.SendOrPostCallback(this.OnModifierAdresseSociétéOperationCompleted);
+        }
+        this.InvokeAsync("ModifierAdresseSociété", new object[] {
+                    sAdresseSociété}, this.ModifierAdresseSociétéOperationCompleted, userState);
+    }
+    
+    private void OnModifierAdresseSociétéOperationCompleted(object arg) {
+        if ((this.ModifierAdresseSociétéCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.ModifierAdresseSociétéCompleted(this, new ModifierAdresseSociétéCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/LireQuiSommesNousSociété", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string LireQuiSommesNousSociété() {
+        object[] results = this.Invoke("LireQuiSommesNousSociété", new object[0]);
+        return ((string)(results[0]));
+    }
+    
+    /// <remarks/>
+    public System.IAsyncResult BeginLireQuiSommesNousSociété(System.AsyncCallback callback, object asyncState) {
+        return this.BeginInvoke("LireQuiSommesNousSociété", new object[0], callback, asyncState);
+    }
+    
+    /// <remarks/>
+    public string EndLireQuiSommesNousSociété(System.IAsyncResult asyncResult) {
+        object[] results = this.EndInvoke(asyncResult);
+        return ((string)(results[0]));
+    }
+    
+    /// <remarks/>
+    public void LireQuiSommesNousSociétéAsync() {
+        this.LireQuiSommesNousSociétéAsync(null);
+    }
+    
+    /// <remarks/>
+    public void LireQuiSommesNousSociétéAsync(object userState) {
+        if ((this.LireQuiSommesNousSociétéOperationCompleted == null)) {
+            this.LireQuiSommesNousSociétéOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLireQuiSommesNousSociétéOperationCompleted);
+        }
+        this.InvokeAsync("LireQuiSommesNousSociété", new object[0], this.LireQuiSommesNousSociétéOperationCompleted, userState);
+    }
+    
+    private void OnLireQuiSommesNousSociétéOperationCompleted(object arg) {
+        if ((this.LireQuiSommesNousSociétéCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.LireQuiSommesNousSociétéCompleted(this, new LireQuiSommesNousSociétéCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/ModifierQuiSommesNousSociété", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public bool ModifierQuiSommesNousSociété([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sQuiSommesNous) {
+        object[] results = this.Invoke("ModifierQuiSommesNousSociété", new object[] {
+                    sQuiSommesNous});
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public System.IAsyncResult BeginModifierQuiSommesNousSociété(string sQuiSommesNous, System.AsyncCallback callback, object asyncState) {
+        return this.BeginInvoke("ModifierQuiSommesNousSociété", new object[] {
+                    sQuiSommesNous}, callback, asyncState);
+    }
+    
+    /// <remarks/>
+    public bool EndModifierQuiSommesNousSociété(System.IAsyncResult asyncResult) {
+        object[] results = this.EndInvoke(asyncResult);
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public void ModifierQuiSommesNousSociétéAsync(string sQuiSommesNous) {
+        this.ModifierQuiSommesNousSociétéAsync(sQuiSommesNous, null);
+    }
+    
+    /// <remarks/>
+    public void ModifierQuiSommesNousSociétéAsync(string sQuiSommesNous, object userState) {
+        if ((this.ModifierQuiSommesNousSociétéOperationCompleted == null)) {
+            this.ModifierQuiSommesNousSociétéOperationCompleted = new System.Threading.SendOrPostCallback(this.OnModifierQuiSommesNousSociétéOperationCompleted);
+        }
+        this.InvokeAsync("ModifierQuiSommesNousSociété", new object[] {
+                    sQuiSommesNous}, this.ModifierQuiSommesNousSociétéOperationCompleted, userState);
+    }
+    
+    private void OnModifierQuiSommesNousSociétéOperationCompleted(object arg) {
+        if ((this.ModifierQuiSommesNousSociétéCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.ModifierQuiSommesNousSociétéCompleted(this, new ModifierQuiSommesNousSociétéCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/LireServicesSociété", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string LireServicesSociété() {
+        object[] results = this.Invoke("LireServicesSociété", new object[0]);
+        return ((string)(results[0]));
+    }
+    
+    /// <remarks/>
+    public System.IAsyncResult BeginLireServicesSociété(System.AsyncCallback callback, object asyncState) {
+        return this.BeginInvoke("LireServicesSociété", new object[0], callback, asyncState);
+    }
+    
+    /// <remarks/>
+    public string EndLireServicesSociété(System.IAsyncResult asyncResult) {
+        object[] results = this.EndInvoke(asyncResult);
+        return ((string)(results[0]));
+    }
+    
+    /// <remarks/>
+    public void LireServicesSociétéAsync() {
+        this.LireServicesSociétéAsync(null);
+    }
+    
+    /// <remarks/>
+    public void LireServicesSociétéAsync(object userState) {
+        if ((this.LireServicesSociétéOperationCompleted == null)) {
+            this.LireServicesSociétéOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLireServicesSociétéOperationCompleted);
+        }
+        this.InvokeAsync("LireServicesSociété", new object[0], this.LireServicesSociétéOperationCompleted, userState);
+    }
+    
+    private void OnLireServicesSociétéOperationCompleted(object arg) {
+        if ((this.LireServicesSociétéCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.LireServicesSociétéCompleted(this, new LireServicesSociétéCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/ModifierServicesSociété", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public bool ModifierServicesSociété([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sServices) {
+        object[] results = this.Invoke("ModifierServicesSociété", new object[] {
+                    sServices});
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public System.IAsyncResult BeginModifierServicesSociété(string sServices, System.AsyncCallback callback, object asyncState) {
+        return this.BeginInvoke("ModifierServicesSociété", new object[] {
+                    sServices}, callback, asyncState);
+    }
+    
+    /// <remarks/>
+    public bool EndModifierServicesSociété(System.IAsyncResult asyncResult) {
+        object[] results = this.EndInvoke(asyncResult);
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public void ModifierServicesSociétéAsync(string sServices) {
+        this.ModifierServicesSociétéAsync(sServices, null);
+    }
+    
+    /// <remarks/>
+    public void ModifierServicesSociétéAsync(string sServices, object userState) {
+        if ((this.ModifierServicesSociétéOperationCompleted == null)) {
+            this.ModifierServicesSociétéOperationCompleted = new System.Threading.SendOrPostCallback(this.OnModifierServicesSociétéOperationCompleted);
+        }
+        this.InvokeAsync("ModifierServicesSociété", new object[] {
+                    sServices}, this.ModifierServicesSociétéOperationCompleted, userState);
+    }
+    
+    private void OnModifierServicesSociétéOperationCompleted(object arg) {
+        if ((this.ModifierServicesSociétéCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.ModifierServicesSociétéCompleted(this, new ModifierServicesSociétéCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/LireConditionsGénéralesVentesSociété", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string LireConditionsGénéralesVentesSociété() {
+        object[] results = this.Invoke("LireConditionsGénéralesVentesSociété", new object[0]);
+        return ((string)(results[0]));
+    }
+    
+    /// <remarks/>
+    public System.IAsyncResult BeginLireConditionsGénéralesVentesSociété(System.AsyncCallback callback, object asyncState) {
+        return this.BeginInvoke("LireConditionsGénéralesVentesSociété", new object[0], callback, asyncState);
+    }
+    
+    /// <remarks/>
+    public string EndLireConditionsGénéralesVentesSociété(System.IAsyncResult asyncResult) {
+        object[] results = this.EndInvoke(asyncResult);
+        return ((string)(results[0]));
+    }
+    
+    /// <remarks/>
+    public void LireConditionsGénéralesVentesSociétéAsync() {
+        this.LireConditionsGénéralesVentesSociétéAsync(null);
+    }
+    
+    /// <remarks/>
+    public void LireConditionsGénéralesVentesSociétéAsync(object userState) {
+        if ((this.LireConditionsGénéralesVentesSociétéOperationCompleted == null)) {
+            this.LireConditionsGénéralesVentesSociétéOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLireConditionsGénéralesVentesSociétéOperationCompleted);
+        }
+        this.InvokeAsync("LireConditionsGénéralesVentesSociété", new object[0], this.LireConditionsGénéralesVentesSociétéOperationCompleted, userState);
+    }
+    
+    private void OnLireConditionsGénéralesVentesSociétéOperationCompleted(object arg) {
+        if ((this.LireConditionsGénéralesVentesSociétéCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.LireConditionsGénéralesVentesSociétéCompleted(this, new LireConditionsGénéralesVentesSociétéCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/ModifierConditionsGénéralesVentesSociété", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public bool ModifierConditionsGénéralesVentesSociété([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sConditionsGénéralesVentes) {
+        object[] results = this.Invoke("ModifierConditionsGénéralesVentesSociété", new object[] {
+                    sConditionsGénéralesVentes});
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public System.IAsyncResult BeginModifierConditionsGénéralesVentesSociété(string sConditionsGénéralesVentes, System.AsyncCallback callback, object asyncState) {
+        return this.BeginInvoke("ModifierConditionsGénéralesVentesSociété", new object[] {
+                    sConditionsGénéralesVentes}, callback, asyncState);
+    }
+    
+    /// <remarks/>
+    public bool EndModifierConditionsGénéralesVentesSociété(System.IAsyncResult asyncResult) {
+        object[] results = this.EndInvoke(asyncResult);
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public void ModifierConditionsGénéralesVentesSociétéAsync(string sConditionsGénéralesVentes) {
+        this.ModifierConditionsGénéralesVentesSociétéAsync(sConditionsGénéralesVentes, null);
+    }
+    
+    /// <remarks/>
+    public void ModifierConditionsGénéralesVentesSociétéAsync(string sConditionsGénéralesVentes, object userState) {
+        if ((this.ModifierConditionsGénéralesVentesSociétéOperationCompleted == null)) {
+            this.ModifierConditionsGénéralesVentesSociétéOperationCompleted = new System.Threading.SendOrPostCallback(this.OnModifierConditionsGénéralesVentesSociétéOperationCompleted);
+        }
+        this.InvokeAsync("ModifierConditionsGénéralesVentesSociété", new object[] {
+                    sConditionsGénéralesVentes}, this.ModifierConditionsGénéralesVentesSociétéOperationCompleted, userState);
+    }
+    
+    private void OnModifierConditionsGénéralesVentesSociétéOperationCompleted(object arg) {
+        if ((this.ModifierConditionsGénéralesVentesSociétéCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.ModifierConditionsGénéralesVentesSociétéCompleted(this, new ModifierConditionsGénéralesVentesSociétéCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/LireSiretSociété", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string LireSiretSociété() {
+        object[] results = this.Invoke("LireSiretSociété", new object[0]);
+        return ((string)(results[0]));
+    }
+    
+    /// <remarks/>
+    public System.IAsyncResult BeginLireSiretSociété(System.AsyncCallback callback, object asyncState) {
+        return this.BeginInvoke("LireSiretSociété", new object[0], callback, asyncState);
+    }
+    
+    /// <remarks/>
+    public string EndLireSiretSociété(System.IAsyncResult asyncResult) {
+        object[] results = this.EndInvoke(asyncResult);
+        return ((string)(results[0]));
+    }
+    
+    /// <remarks/>
+    public void LireSiretSociétéAsync() {
+        this.LireSiretSociétéAsync(null);
+    }
+    
+    /// <remarks/>
+    public void LireSiretSociétéAsync(object userState) {
+        if ((this.LireSiretSociétéOperationCompleted == null)) {
+            this.LireSiretSociétéOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLireSiretSociétéOperationCompleted);
+        }
+        this.InvokeAsync("LireSiretSociété", new object[0], this.LireSiretSociétéOperationCompleted, userState);
+    }
+    
+    private void OnLireSiretSociétéOperationCompleted(object arg) {
+        if ((this.LireSiretSociétéCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.LireSiretSociétéCompleted(this, new LireSiretSociétéCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/ModifierSiretSociété", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public bool ModifierSiretSociété([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sSiret) {
+        object[] results = this.Invoke("ModifierSiretSociété", new object[] {
+                    sSiret});
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public System.IAsyncResult BeginModifierSiretSociété(string sSiret, System.AsyncCallback callback, object asyncState) {
+        return this.BeginInvoke("ModifierSiretSociété", new object[] {
+                    sSiret}, callback, asyncState);
+    }
+    
+    /// <remarks/>
+    public bool EndModifierSiretSociété(System.IAsyncResult asyncResult) {
+        object[] results = this.EndInvoke(asyncResult);
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public void ModifierSiretSociétéAsync(string sSiret) {
+        this.ModifierSiretSociétéAsync(sSiret, null);
+    }
+    
+    /// <remarks/>
+    public void ModifierSiretSociétéAsync(string sSiret, object userState) {
+        if ((this.ModifierSiretSociétéOperationCompleted == null)) {
+            this.ModifierSiretSociétéOperationCompleted = new System.Threading.SendOrPostCallback(this.OnModifierSiretSociétéOperationCompleted);
+        }
+        this.InvokeAsync("ModifierSiretSociété", new object[] {
+                    sSiret}, this.ModifierSiretSociétéOperationCompleted, userState);
+    }
+    
+    private void OnModifierSiretSociétéOperationCompleted(object arg) {
+        if ((this.ModifierSiretSociétéCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.ModifierSiretSociétéCompleted(this, new ModifierSiretSociétéCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/ModifierInformationsLégales", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public bool ModifierInformationsLégales([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sInformationsLégales) {
+        object[] results = this.Invoke("ModifierInformationsLégales", new object[] {
+                    sInformationsLégales});
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public System.IAsyncResult BeginModifierInformationsLégales(string sInformationsLégales, System.AsyncCallback callback, object asyncState) {
+        return this.BeginInvoke("ModifierInformationsLégales", new object[] {
+                    sInformationsLégales}, callback, asyncState);
+    }
+    
+    /// <remarks/>
+    public bool EndModifierInformationsLégales(System.IAsyncResult asyncResult) {
+        object[] results = this.EndInvoke(asyncResult);
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public void ModifierInformationsLégalesAsync(string sInformationsLégales) {
+        this.ModifierInformationsLégalesAsync(sInformationsLégales, null);
+    }
+    
+    /// <remarks/>
+    public void ModifierInformationsLégalesAsync(string sInformationsLégales, object userState) {
+        if ((this.ModifierInformationsLégalesOperationCompleted == null)) {
+            this.ModifierInformationsLégalesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnModifierInformationsLégalesOperationCompleted);
+        }
+        this.InvokeAsync("ModifierInformationsLégales", new object[] {
+                    sInformationsLégales}, this.ModifierInformationsLégalesOperationCompleted, userState);
+    }
+    
+    private void OnModifierInformationsLégalesOperationCompleted(object arg) {
+        if ((this.ModifierInformationsLégalesCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.ModifierInformationsLégalesCompleted(this, new ModifierInformationsLégalesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/LireAdresseEmailExpéditeurContactSociété", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string LireAdresseEmailExpéditeurContactSociété() {
+        object[] results = this.Invoke("LireAdresseEmailExpéditeurContactSociété", new object[0]);
+        return ((string)(results[0]));
+    }
+    
+    /// <remarks/>
+    public System.IAsyncResult BeginLireAdresseEmailExpéditeurContactSociété(System.AsyncCallback callback, object asyncState) {
+        return this.BeginInvoke("LireAdresseEmailExpéditeurContactSociété", new object[0], callback, asyncState);
+    }
+    
+    /// <remarks/>
+    public string EndLireAdresseEmailExpéditeurContactSociété(System.IAsyncResult asyncResult) {
+        object[] results = this.EndInvoke(asyncResult);
+        return ((string)(results[0]));
+    }
+    
+    /// <remarks/>
+    public void LireAdresseEmailExpéditeurContactSociétéAsync() {
+        this.LireAdresseEmailExpéditeurContactSociétéAsync(null);
+    }
+    
+    /// <remarks/>
+    public void LireAdresseEmailExpéditeurContactSociétéAsync(object userState) {
+        if ((this.LireAdresseEmailExpéditeurContactSociétéOperationCompleted == null)) {
+            this.LireAdresseEmailExpéditeurContactSociétéOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLireAdresseEmailExpéditeurContactSociétéOperationCompleted);
+        }
+        this.InvokeAsync("LireAdresseEmailExpéditeurContactSociété", new object[0], this.LireAdresseEmailExpéditeurContactSociétéOperationCompleted, userState);
+    }
+    
+    private void OnLireAdresseEmailExpéditeurContactSociétéOperationCompleted(object arg) {
+        if ((this.LireAdresseEmailExpéditeurContactSociétéCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.LireAdresseEmailExpéditeurContactSociétéCompleted(this, new LireAdresseEmailExpéditeurContactSociétéCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/LireAdresseEmailExpéditeurCommandeSociété", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string LireAdresseEmailExpéditeurCommandeSociété() {
+        object[] results = this.Invoke("LireAdresseEmailExpéditeurCommandeSociété", new object[0]);
+        return ((string)(results[0]));
+    }
+    
+    /// <remarks/>
+    public System.IAsyncResult BeginLireAdresseEmailExpéditeurCommandeSociété(System.AsyncCallback callback, object asyncState) {
+        return this.BeginInvoke("LireAdresseEmailExpéditeurCommandeSociété", new object[0], callback, asyncState);
+    }
+    
+    /// <remarks/>
+    public string EndLireAdresseEmailExpéditeurCommandeSociété(System.IAsyncResult asyncResult) {
+        object[] results = this.EndInvoke(asyncResult);
+        return ((string)(results[0]));
+    }
+    
+    /// <remarks/>
+    public void LireAdresseEmailExpéditeurCommandeSociétéAsync() {
+        this.LireAdresseEmailExpéditeurCommandeSociétéAsync(null);
+    }
+    
+    /// <remarks/>
+    public void LireAdresseEmailExpéditeurCommandeSociétéAsync(object userState) {
+        if ((this.LireAdresseEmailExpéditeurCommandeSociétéOperationCompleted == null)) {
+            this.LireAdresseEmailExpéditeurCommandeSociétéOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLireAdresseEmailExpéditeurCommandeSociétéOperationCompleted);
+        }
+        this.InvokeAsync("LireAdresseEmailExpéditeurCommandeSociété", new object[0], this.LireAdresseEmailExpéditeurCommandeSociétéOperationCompleted, userState);
+    }
+    
+    private void OnLireAdresseEmailExpéditeurCommandeSociétéOperationCompleted(object arg) {
+        if ((this.LireAdresseEmailExpéditeurCommandeSociétéCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.LireAdresseEmailExpéditeurCommandeSociétéCompleted(this, new LireAdresseEmailExpéditeurCommandeSociétéCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/LireAdresseEmailDestinataireCommandeSociété", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string LireAdresseEmailDestinataireCommandeSociété() {
+        object[] results = this.Invoke("LireAdresseEmailDestinataireCommandeSociété", new object[0]);
+        return ((string)(results[0]));
+    }
+    
+    /// <remarks/>
+    public System.IAsyncResult BeginLireAdresseEmailDestinataireCommandeSociété(System.AsyncCallback callback, object asyncState) {
+        return this.BeginInvoke("LireAdresseEmailDestinataireCommandeSociété", new object[0], callback, asyncState);
+    }
+    
+    /// <remarks/>
+    public string EndLireAdresseEmailDestinataireCommandeSociété(System.IAsyncResult asyncResult) {
+        object[] results = this.EndInvoke(asyncResult);
+        return ((string)(results[0]));
+    }
+    
+    /// <remarks/>
+    public void LireAdresseEmailDestinataireCommandeSociétéAsync() {
+        this.LireAdresseEmailDestinataireCommandeSociétéAsync(null);
+    }
+    
+    /// <remarks/>
+    public void LireAdresseEmailDestinataireCommandeSociétéAsync(object userState) {
+        if ((this.LireAdresseEmailDestinataireCommandeSociétéOperationCompleted == null)) {
+            this.LireAdresseEmailDestinataireCommandeSociétéOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLireAdresseEmailDestinataireCommandeSociétéOperationCompleted);
+        }
+        this.InvokeAsync("LireAdresseEmailDestinataireCommandeSociété", new object[0], this.LireAdresseEmailDestinataireCommandeSociétéOperationCompleted, userState);
+    }
+    
+    private void OnLireAdresseEmailDestinataireCommandeSociétéOperationCompleted(object arg) {
+        if ((this.LireAdresseEmailDestinataireCommandeSociétéCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.LireAdresseEmailDestinataireCommandeSociétéCompleted(this, new LireAdresseEmailDestinataireCommandeSociétéCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/LireAdresseEmailDestinataireContactSociété", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string LireAdresseEmailDestinataireContactSociété() {
+        object[] results = this.Invoke("LireAdresseEmailDestinataireContactSociété", new object[0]);
+        return ((string)(results[0]));
+    }
+    
+    /// <remarks/>
+    public System.IAsyncResult BeginLireAdresseEmailDestinataireContactSociété(System.AsyncCallback callback, object asyncState) {
+        return this.BeginInvoke("LireAdresseEmailDestinataireContactSociété", new object[0], callback, asyncState);
+    }
+    
+    /// <remarks/>
+    public string EndLireAdresseEmailDestinataireContactSociété(System.IAsyncResult asyncResult) {
+        object[] results = this.EndInvoke(asyncResult);
+        return ((string)(results[0]));
+    }
+    
+    /// <remarks/>
+    public void LireAdresseEmailDestinataireContactSociétéAsync() {
+        this.LireAdresseEmailDestinataireContactSociétéAsync(null);
+    }
+    
+    /// <remarks/>
+    public void LireAdresseEmailDestinataireContactSociétéAsync(object userState) {
+        if ((this.LireAdresseEmailDestinataireContactSociétéOperationCompleted == null)) {
+            this.LireAdresseEmailDestinataireContactSociétéOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLireAdresseEmailDestinataireContactSociétéOperationCompleted);
+        }
+        this.InvokeAsync("LireAdresseEmailDestinataireContactSociété", new object[0], this.LireAdresseEmailDestinataireContactSociétéOperationCompleted, userState);
+    }
+    
+    private void OnLireAdresseEmailDestinataireContactSociétéOperationCompleted(object arg) {
+        if ((this.LireAdresseEmailDestinataireContactSociétéCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.LireAdresseEmailDestinataireContactSociétéCompleted(this, new LireAdresseEmailDestinataireContactSociétéCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/ModifierAdresseEmailDestinataireCommandeSociété", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public bool ModifierAdresseEmailDestinataireCommandeSociété([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sAdresseEmail) {
+        object[] results = this.Invoke("ModifierAdresseEmailDestinataireCommandeSociété", new object[] {
+                    sAdresseEmail});
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public System.IAsyncResult BeginModifierAdresseEmailDestinataireCommandeSociété(string sAdresseEmail, System.AsyncCallback callback, object asyncState) {
+        return this.BeginInvoke("ModifierAdresseEmailDestinataireCommandeSociété", new object[] {
+                    sAdresseEmail}, callback, asyncState);
+    }
+    
+    /// <remarks/>
+    public bool EndModifierAdresseEmailDestinataireCommandeSociété(System.IAsyncResult asyncResult) {
+        object[] results = this.EndInvoke(asyncResult);
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public void ModifierAdresseEmailDestinataireCommandeSociétéAsync(string sAdresseEmail) {
+        this.ModifierAdresseEmailDestinataireCommandeSociétéAsync(sAdresseEmail, null);
+    }
+    
+    /// <remarks/>
+    public void ModifierAdresseEmailDestinataireCommandeSociétéAsync(string sAdresseEmail, object userState) {
+        if ((this.ModifierAdresseEmailDestinataireCommandeSociétéOperationCompleted == null)) {
+            this.ModifierAdresseEmailDestinataireCommandeSociétéOperationCompleted = new System.Threading.SendOrPostCallback(this.OnModifierAdresseEmailDestinataireCommandeSociétéOperationCompleted);
+        }
+        this.InvokeAsync("ModifierAdresseEmailDestinataireCommandeSociété", new object[] {
+                    sAdresseEmail}, this.ModifierAdresseEmailDestinataireCommandeSociétéOperationCompleted, userState);
+    }
+    
+    private void OnModifierAdresseEmailDestinataireCommandeSociétéOperationCompleted(object arg) {
+        if ((this.ModifierAdresseEmailDestinataireCommandeSociétéCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.ModifierAdresseEmailDestinataireCommandeSociétéCompleted(this, new ModifierAdresseEmailDestinataireCommandeSociétéCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/ModifierAdresseEmailDestinataireContactSociété", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public bool ModifierAdresseEmailDestinataireContactSociété([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sAdresseEmail) {
+        object[] results = this.Invoke("ModifierAdresseEmailDestinataireContactSociété", new object[] {
+                    sAdresseEmail});
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public System.IAsyncResult BeginModifierAdresseEmailDestinataireContactSociété(string sAdresseEmail, System.AsyncCallback callback, object asyncState) {
+        return this.BeginInvoke("ModifierAdresseEmailDestinataireContactSociété", new object[] {
+                    sAdresseEmail}, callback, asyncState);
+    }
+    
+    /// <remarks/>
+    public bool EndModifierAdresseEmailDestinataireContactSociété(System.IAsyncResult asyncResult) {
+        object[] results = this.EndInvoke(asyncResult);
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public void ModifierAdresseEmailDestinataireContactSociétéAsync(string sAdresseEmail) {
+        this.ModifierAdresseEmailDestinataireContactSociétéAsync(sAdresseEmail, null);
+    }
+    
+    /// <remarks/>
+    public void ModifierAdresseEmailDestinataireContactSociétéAsync(string sAdresseEmail, object userState) {
+        if ((this.ModifierAdresseEmailDestinataireContactSociétéOperationCompleted == null)) {
+            this.ModifierAdresseEmailDestinataireContactSociétéOperationCompleted = new System.Threading.SendOrPostCallback(this.OnModifierAdresseEmailDestinataireContactSociétéOperationCompleted);
+        }
+        this.InvokeAsync("ModifierAdresseEmailDestinataireContactSociété", new object[] {
+                    sAdresseEmail}, this.ModifierAdresseEmailDestinataireContactSociétéOperationCompleted, userState);
+    }
+    
+    private void OnModifierAdresseEmailDestinataireContactSociétéOperationCompleted(object arg) {
+        if ((this.ModifierAdresseEmailDestinataireContactSociétéCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.ModifierAdresseEmailDestinataireContactSociétéCompleted(this, new ModifierAdresseEmailDestinataireContactSociétéCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/LireAdresseEmailDestinataireNotification", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string LireAdresseEmailDestinataireNotification() {
+        object[] results = this.Invoke("LireAdresseEmailDestinataireNotification", new object[0]);
+        return ((string)(results[0]));
+    }
+    
+    /// <remarks/>
+    public System.IAsyncResult BeginLireAdresseEmailDestinataireNotification(System.AsyncCallback callback, object asyncState) {
+        return this.BeginInvoke("LireAdresseEmailDestinataireNotification", new object[0], callback, asyncState);
+    }
+    
+    /// <remarks/>
+    public string EndLireAdresseEmailDestinataireNotification(System.IAsyncResult asyncResult) {
+        object[] results = this.EndInvoke(asyncResult);
+        return ((string)(results[0]));
+    }
+    
+    /// <remarks/>
+    public void LireAdresseEmailDestinataireNotificationAsync() {
+        this.LireAdresseEmailDestinataireNotificationAsync(null);
+    }
+    
+    /// <remarks/>
+    public void LireAdresseEmailDestinataireNotificationAsync(object userState) {
+        if ((this.LireAdresseEmailDestinataireNotificationOperationCompleted == null)) {
+            this.LireAdresseEmailDestinataireNotificationOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLireAdresseEmailDestinataireNotificationOperationCompleted);
+        }
+        this.InvokeAsync("LireAdresseEmailDestinataireNotification", new object[0], this.LireAdresseEmailDestinataireNotificationOperationCompleted, userState);
+    }
+    
+    private void OnLireAdresseEmailDestinataireNotificationOperationCompleted(object arg) {
+        if ((this.LireAdresseEmailDestinataireNotificationCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.LireAdresseEmailDestinataireNotificationCompleted(this, new LireAdresseEmailDestinataireNotificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/LireAdresseEmailExpéditeurNotification", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string LireAdresseEmailExpéditeurNotification() {
+        object[] results = this.Invoke("LireAdresseEmailExpéditeurNotification", new object[0]);
+        return ((string)(results[0]));
+    }
+    
+    /// <remarks/>
+    public System.IAsyncResult BeginLireAdresseEmailExpéditeurNotification(System.AsyncCallback callback, object asyncState) {
+        return this.BeginInvoke("LireAdresseEmailExpéditeurNotification", new object[0], callback, asyncState);
+    }
+    
+    /// <remarks/>
+    public string EndLireAdresseEmailExpéditeurNotification(System.IAsyncResult asyncResult) {
+        object[] results = this.EndInvoke(asyncResult);
+        return ((string)(results[0]));
+    }
+    
+    /// <remarks/>
+    public void LireAdresseEmailExpéditeurNotificationAsync() {
+        this.LireAdresseEmailExpéditeurNotificationAsync(null);
+    }
+    
+    /// <remarks/>
+    public void LireAdresseEmailExpéditeurNotificationAsync(object userState) {
+        if ((this.LireAdresseEmailExpéditeurNotificationOperationCompleted == null)) {
+            this.LireAdresseEmailExpéditeurNotificationOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLireAdresseEmailExpéditeurNotificationOperationCompleted);
+        }
+        this.InvokeAsync("LireAdresseEmailExpéditeurNotification", new object[0], this.LireAdresseEmailExpéditeurNotificationOperationCompleted, userState);
+    }
+    
+    private void OnLireAdresseEmailExpéditeurNotificationOperationCompleted(object arg) {
+        if ((this.LireAdresseEmailExpéditeurNotificationCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.LireAdresseEmailExpéditeurNotificationCompleted(this, new LireAdresseEmailExpéditeurNotificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/ModifierAdresseEmailDestinataireNotification", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public bool ModifierAdresseEmailDestinataireNotification([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sAdresseEmail) {
+        object[] results = this.Invoke("ModifierAdresseEmailDestinataireNotification", new object[] {
+                    sAdresseEmail});
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public System.IAsyncResult BeginModifierAdresseEmailDestinataireNotification(string sAdresseEmail, System.AsyncCallback callback, object asyncState) {
+        return this.BeginInvoke("ModifierAdresseEmailDestinataireNotification", new object[] {
+                    sAdresseEmail}, callback, asyncState);
+    }
+    
+    /// <remarks/>
+    public bool EndModifierAdresseEmailDestinataireNotification(System.IAsyncResult asyncResult) {
+        object[] results = this.EndInvoke(asyncResult);
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public void ModifierAdresseEmailDestinataireNotificationAsync(string sAdresseEmail) {
+        this.ModifierAdresseEmailDestinataireNotificationAsync(sAdresseEmail, null);
+    }
+    
+    /// <remarks/>
+    public void ModifierAdresseEmailDestinataireNotificationAsync(string sAdresseEmail, object userState) {
+        if ((this.ModifierAdresseEmailDestinataireNotificationOperationCompleted == null)) {
+            this.ModifierAdresseEmailDestinataireNotificationOperationCompleted = new System.Threading.SendOrPostCallback(this.OnModifierAdresseEmailDestinataireNotificationOperationCompleted);
+        }
+        this.InvokeAsync("ModifierAdresseEmailDestinataireNotification", new object[] {
+                    sAdresseEmail}, this.ModifierAdresseEmailDestinataireNotificationOperationCompleted, userState);
+    }
+    
+    private void OnModifierAdresseEmailDestinataireNotificationOperationCompleted(object arg) {
+        if ((this.ModifierAdresseEmailDestinataireNotificationCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.ModifierAdresseEmailDestinataireNotificationCompleted(this, new ModifierAdresseEmailDestinataireNotificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/ModifierAdresseEmailExpéditeurNotification", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public bool ModifierAdresseEmailExpéditeurNotification([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sAdresseEmail) {
+        object[] results = this.Invoke("ModifierAdresseEmailExpéditeurNotification", new object[] {
+                    sAdresseEmail});
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public System.IAsyncResult BeginModifierAdresseEmailExpéditeurNotification(string sAdresseEmail, System.AsyncCallback callback, object asyncState) {
+        return this.BeginInvoke("ModifierAdresseEmailExpéditeurNotification", new object[] {
+                    sAdresseEmail}, callback, asyncState);
+    }
+    
+    /// <remarks/>
+    public bool EndModifierAdresseEmailExpéditeurNotification(System.IAsyncResult asyncResult) {
+        object[] results = this.EndInvoke(asyncResult);
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public void ModifierAdresseEmailExpéditeurNotificationAsync(string sAdresseEmail) {
+        this.ModifierAdresseEmailExpéditeurNotificationAsync(sAdresseEmail, null);
+    }
+    
+    /// <remarks/>
+    public void ModifierAdresseEmailExpéditeurNotificationAsync(string sAdresseEmail, object userState) {
+        if ((this.ModifierAdresseEmailExpéditeurNotificationOperationCompleted == null)) {
+            this.ModifierAdresseEmailExpéditeurNotificationOperationCompleted = new System.Threading.SendOrPostCallback(this.OnModifierAdresseEmailExpéditeurNotificationOperationCompleted);
+        }
+        this.InvokeAsync("ModifierAdresseEmailExpéditeurNotification", new object[] {
+                    sAdresseEmail}, this.ModifierAdresseEmailExpéditeurNotificationOperationCompleted, userState);
+    }
+    
+    private void OnModifierAdresseEmailExpéditeurNotificationOperationCompleted(object arg) {
+        if ((this.ModifierAdresseEmailExpéditeurNotificationCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.ModifierAdresseEmailExpéditeurNotificationCompleted(this, new ModifierAdresseEmailExpéditeurNotificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/LireNotificationSiErreurActif", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public bool LireNotificationSiErreurActif() {
+        object[] results = this.Invoke("LireNotificationSiErreurActif", new object[0]);
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public System.IAsyncResult BeginLireNotificationSiErreurActif(System.AsyncCallback callback, object asyncState) {
+        return this.BeginInvoke("LireNotificationSiErreurActif", new object[0], callback, asyncState);
+    }
+    
+    /// <remarks/>
+    public bool EndLireNotificationSiErreurActif(System.IAsyncResult asyncResult) {
+        object[] results = this.EndInvoke(asyncResult);
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public void LireNotificationSiErreurActifAsync() {
+        this.LireNotificationSiErreurActifAsync(null);
+    }
+    
+    /// <remarks/>
+    public void LireNotificationSiErreurActifAsync(object userState) {
+        if ((this.LireNotificationSiErreurActifOperationCompleted == null)) {
+            this.LireNotificationSiErreurActifOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLireNotificationSiErreurActifOperationCompleted);
+        }
+        this.InvokeAsync("LireNotificationSiErreurActif", new object[0], this.LireNotificationSiErreurActifOperationCompleted, userState);
+    }
+    
+    private void OnLireNotificationSiErreurActifOperationCompleted(object arg) {
+        if ((this.LireNotificationSiErreurActifCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.LireNotificationSiErreurActifCompleted(this, new LireNotificationSiErreurActifCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/LireNotificationSiCommandeActif", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public bool LireNotificationSiCommandeActif() {
+        object[] results = this.Invoke("LireNotificationSiCommandeActif", new object[0]);
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public System.IAsyncResult BeginLireNotificationSiCommandeActif(System.AsyncCallback callback, object asyncState) {
+        return this.BeginInvoke("LireNotificationSiCommandeActif", new object[0], callback, asyncState);
+    }
+    
+    /// <remarks/>
+    public bool EndLireNotificationSiCommandeActif(System.IAsyncResult asyncResult) {
+        object[] results = this.EndInvoke(asyncResult);
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public void LireNotificationSiCommandeActifAsync() {
+        this.LireNotificationSiCommandeActifAsync(null);
+    }
+    
+    /// <remarks/>
+    public void LireNotificationSiCommandeActifAsync(object userState) {
+        if ((this.LireNotificationSiCommandeActifOperationCompleted == null)) {
+            this.LireNotificationSiCommandeActifOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLireNotificationSiCommandeActifOperationCompleted);
+        }
+        this.InvokeAsync("LireNotificationSiCommandeActif", new object[0], this.LireNotificationSiCommandeActifOperationCompleted, userState);
+    }
+    
+    private void OnLireNotificationSiCommandeActifOperationCompleted(object arg) {
+        if ((this.LireNotificationSiCommandeActifCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.LireNotificationSiCommandeActifCompleted(this, new LireNotificationSiCommandeActifCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/LireNotificationSiConnexionActif", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public bool LireNotificationSiConnexionActif() {
+        object[] results = this.Invoke("LireNotificationSiConnexionActif", new object[0]);
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public System.IAsyncResult BeginLireNotificationSiConnexionActif(System.AsyncCallback callback, object asyncState) {
+        return this.BeginInvoke("LireNotificationSiConnexionActif", new object[0], callback, asyncState);
+    }
+    
+    /// <remarks/>
+    public bool EndLireNotificationSiConnexionActif(System.IAsyncResult asyncResult) {
+        object[] results = this.EndInvoke(asyncResult);
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    public void LireNotificationSiConnexionActifAsync() {
+        this.LireNotificationSiConnexionActifAsync(null);
+    }
+    
+    /// <remarks/>
+    public void LireNotificationSiConnexionActifAsync(object userState) {
+        if ((this.LireNotificationSiConnexionActifOperationCompleted == null)) {
+            this.LireNotificationSiConnexionActifOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLireNotificationSiConnexionActifOperationCompleted);
+        }
+        this.InvokeAsync("LireNotificationSiConnexionActif", new object[0], this.LireNotificationSiConnexionActifOperationCompleted, userState);
+    }
+    
+    private void OnLireNotificationSiConnexionActifOperationCompleted(object arg) {
+        if ((this.LireNotificationSiConnexionActifCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.LireNotificationSiConnexionActifCompleted(this, new LireNotificationSiConnexionActifCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+}
 }

@@ -2,6 +2,7 @@ using System.Diagnostics;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
+namespace WebZalnevex {
 
 #pragma warning disable 1591
 
@@ -712,3 +713,4 @@ using System.Xml.Serialization;
         
         public event LireServicesSociétéCompletedEventHandler LireServicesSociétéCompleted;
     }
+}

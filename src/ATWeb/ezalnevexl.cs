@@ -7,7 +7,7 @@
  * and the cast applied to results[0] must match the attributed synchronous method, because the
  * base class builds every SOAP message from that method's reflected metadata.
  */
-namespace ATWeb  
+namespace WebZalnevex
 {
     public partial class ezalnevexl : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <summary>

@@ -10,7 +10,7 @@
  */
 #pragma warning disable 1591
 
-namespace WebSiteWeb_WebConfig {
+namespace WebZalnevex {
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;
@@ -20,12 +20,6 @@ namespace WebSiteWeb_WebConfig {
     
     /// <remarks/>
     public partial class ezalnevexl : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        /// <summary>
-        /// Holds the delegate that ModifierConfigurationSMTPAsync hands to InvokeAsync. It stays
-        /// null until the first background call on this instance and is reused for every later one.
-        /// </summary>
-        private System.Threading.SendOrPostCallback ModifierConfigurationSMTPOperationCompleted;
         
         /// <summary>
         /// Runs when a background LireConfigurationSMTP call ends and the base posts back its
@@ -765,6 +759,122 @@ namespace WebSiteWeb_WebConfig {
                 // Copies the logo text and the call's status into the typed argument. If no
                 // handler is attached when the reply lands, the result is dropped.
                 this.LireLogoSiteCompleted(this, new LireLogoSiteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/LireConfigurationSMTP", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public tST_CONFIGURATION_SMTP LireConfigurationSMTP() {
+            object[] results = this.Invoke("LireConfigurationSMTP", new object[0]);
+            return ((tST_CONFIGURATION_SMTP)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginLireConfigurationSMTP(System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("LireConfigurationSMTP", new object[0], callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public tST_CONFIGURATION_SMTP EndLireConfigurationSMTP(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((tST_CONFIGURATION_SMTP)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void LireConfigurationSMTPAsync() {
+            this.LireConfigurationSMTPAsync(null);
+        }
+        
+        /// <remarks/>
+        public void LireConfigurationSMTPAsync(object userState) {
+            if ((this.LireConfigurationSMTPOperationCompleted == null)) {
+                this.LireConfigurationSMTPOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLireConfigurationSMTPOperationCompleted);
+            }
+            this.InvokeAsync("LireConfigurationSMTP", new object[0], this.LireConfigurationSMTPOperationCompleted, userState);
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/LireDemandeAffichageNomSite", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool LireDemandeAffichageNomSite() {
+            object[] results = this.Invoke("LireDemandeAffichageNomSite", new object[0]);
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginLireDemandeAffichageNomSite(System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("LireDemandeAffichageNomSite", new object[0], callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public bool EndLireDemandeAffichageNomSite(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void LireDemandeAffichageNomSiteAsync() {
+            this.LireDemandeAffichageNomSiteAsync(null);
+        }
+        
+        /// <remarks/>
+        public void LireDemandeAffichageNomSiteAsync(object userState) {
+            if ((this.LireDemandeAffichageNomSiteOperationCompleted == null)) {
+                this.LireDemandeAffichageNomSiteOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLireDemandeAffichageNomSiteOperationCompleted);
+            }
+            this.InvokeAsync("LireDemandeAffichageNomSite", new object[0], this.LireDemandeAffichageNomSiteOperationCompleted, userState);
+        }
+        
+        private void OnLireDemandeAffichageNomSiteOperationCompleted(object arg) {
+            if ((this.LireDemandeAffichageNomSiteCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.LireDemandeAffichageNomSiteCompleted(this, new LireDemandeAffichageNomSiteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/ModifierDemandeAffichageNomSite", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool ModifierDemandeAffichageNomSite([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] bool bAfficherNomSite) {
+            object[] results = this.Invoke("ModifierDemandeAffichageNomSite", new object[] {
+                        bAfficherNomSite});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginModifierDemandeAffichageNomSite(bool bAfficherNomSite, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("ModifierDemandeAffichageNomSite", new object[] {
+                        bAfficherNomSite}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public bool EndModifierDemandeAffichageNomSite(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void ModifierDemandeAffichageNomSiteAsync(bool bAfficherNomSite) {
+            this.ModifierDemandeAffichageNomSiteAsync(bAfficherNomSite, null);
+        }
+        
+        /// <remarks/>
+        public void ModifierDemandeAffichageNomSiteAsync(bool bAfficherNomSite, object userState) {
+            if ((this.ModifierDemandeAffichageNomSiteOperationCompleted == null)) {
+                this.ModifierDemandeAffichageNomSiteOperationCompleted = new System.Threading.SendOrPostCallback(this.OnModifierDemandeAffichageNomSiteOperationCompleted);
+            }
+            this.InvokeAsync("ModifierDemandeAffichageNomSite", new object[] {
+                        bAfficherNomSite}, this.ModifierDemandeAffichageNomSiteOperationCompleted, userState);
+        }
+        
+        private void OnModifierDemandeAffichageNomSiteOperationCompleted(object arg) {
+            if ((this.ModifierDemandeAffichageNomSiteCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ModifierDemandeAffichageNomSiteCompleted(this, new ModifierDemandeAffichageNomSiteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

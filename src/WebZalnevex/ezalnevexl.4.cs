@@ -732,6 +732,22 @@ namespace WebZalnevex {
             // single-argument Async methods do.
             this.BaisseOrdreFamilleAsync(nIDFamilleRecherchée, null);
         }
+        
+        /// <remarks/>
+        public void BaisseOrdreFamilleAsync(int nIDFamilleRecherchée, object userState) {
+            if ((this.BaisseOrdreFamilleOperationCompleted == null)) {
+                this.BaisseOrdreFamilleOperationCompleted = new System.Threading.SendOrPostCallback(this.OnBaisseOrdreFamilleOperationCompleted);
+            }
+            this.InvokeAsync("BaisseOrdreFamille", new object[] {
+                        nIDFamilleRecherchée}, this.BaisseOrdreFamilleOperationCompleted, userState);
+        }
+        
+        private void OnBaisseOrdreFamilleOperationCompleted(object arg) {
+            if ((this.BaisseOrdreFamilleCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.BaisseOrdreFamilleCompleted(this, new BaisseOrdreFamilleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }
 

@@ -9,7 +9,7 @@
  * stores the header the server sends back, so WSID is state shared by all operations on one
  * instance.
  */
-namespace WebZalneVex {
+namespace WebZalnevex {
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;
@@ -666,6 +666,129 @@ namespace WebZalneVex {
             // back through the cached callback.
             this.InvokeAsync("ModifierTitreSectionProduitsLiés", new object[] {
                         sTitre}, this.ModifierTitreSectionProduitsLiésOperationCompleted, userState);
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/LireEmailConfirmationCommande", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string LireEmailConfirmationCommande() {
+            object[] results = this.Invoke("LireEmailConfirmationCommande", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginLireEmailConfirmationCommande(System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("LireEmailConfirmationCommande", new object[0], callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public string EndLireEmailConfirmationCommande(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void LireEmailConfirmationCommandeAsync() {
+            this.LireEmailConfirmationCommandeAsync(null);
+        }
+        
+        /// <remarks/>
+        public void LireEmailConfirmationCommandeAsync(object userState) {
+            if ((this.LireEmailConfirmationCommandeOperationCompleted == null)) {
+                this.LireEmailConfirmationCommandeOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLireEmailConfirmationCommandeOperationCompleted);
+            }
+            this.InvokeAsync("LireEmailConfirmationCommande", new object[0], this.LireEmailConfirmationCommandeOperationCompleted, userState);
+        }
+        
+        private void OnLireEmailConfirmationCommandeOperationCompleted(object arg) {
+            if ((this.LireEmailConfirmationCommandeCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.LireEmailConfirmationCommandeCompleted(this, new LireEmailConfirmationCommandeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/LireConfigurationPaybox", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public tST_CONFIGURATION_PAYXBOX LireConfigurationPaybox() {
+            object[] results = this.Invoke("LireConfigurationPaybox", new object[0]);
+            return ((tST_CONFIGURATION_PAYXBOX)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginLireConfigurationPaybox(System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("LireConfigurationPaybox", new object[0], callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public tST_CONFIGURATION_PAYXBOX EndLireConfigurationPaybox(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((tST_CONFIGURATION_PAYXBOX)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void LireConfigurationPayboxAsync() {
+            this.LireConfigurationPayboxAsync(null);
+        }
+        
+        /// <remarks/>
+        public void LireConfigurationPayboxAsync(object userState) {
+            if ((this.LireConfigurationPayboxOperationCompleted == null)) {
+                this.LireConfigurationPayboxOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLireConfigurationPayboxOperationCompleted);
+            }
+            this.InvokeAsync("LireConfigurationPaybox", new object[0], this.LireConfigurationPayboxOperationCompleted, userState);
+        }
+        
+        private void OnLireConfigurationPayboxOperationCompleted(object arg) {
+            if ((this.LireConfigurationPayboxCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.LireConfigurationPayboxCompleted(this, new LireConfigurationPayboxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/ModifierConfigurationPaybox", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool ModifierConfigurationPaybox([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] tST_CONFIGURATION_PAYXBOX stNouvelleConfiguration) {
+            object[] results = this.Invoke("ModifierConfigurationPaybox", new object[] {
+                        stNouvelleConfiguration});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginModifierConfigurationPaybox(tST_CONFIGURATION_PAYXBOX stNouvelleConfiguration, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("ModifierConfigurationPaybox", new object[] {
+                        stNouvelleConfiguration}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public bool EndModifierConfigurationPaybox(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void ModifierConfigurationPayboxAsync(tST_CONFIGURATION_PAYXBOX stNouvelleConfiguration) {
+            this.ModifierConfigurationPayboxAsync(stNouvelleConfiguration, null);
+        }
+        
+        /// <remarks/>
+        public void ModifierConfigurationPayboxAsync(tST_CONFIGURATION_PAYXBOX stNouvelleConfiguration, object userState) {
+            if ((this.ModifierConfigurationPayboxOperationCompleted == null)) {
+                this.ModifierConfigurationPayboxOperationCompleted = new System.Threading.SendOrPostCallback(this.OnModifierConfigurationPayboxOperationCompleted);
+            }
+            this.InvokeAsync("ModifierConfigurationPaybox", new object[] {
+                        stNouvelleConfiguration}, this.ModifierConfigurationPayboxOperationCompleted, userState);
+        }
+        
+        private void OnModifierConfigurationPayboxOperationCompleted(object arg) {
+            if ((this.ModifierConfigurationPayboxCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ModifierConfigurationPayboxCompleted(this, new ModifierConfigurationPayboxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

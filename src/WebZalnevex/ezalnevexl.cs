@@ -782,6 +782,166 @@ namespace WebZalnevex {
                         sIDmac,
                         sUtilisateur}, this.Prend_JetonOperationCompleted, userState);
         }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/Maintenance_GenererImagesProduits", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool Maintenance_GenererImagesProduits() {
+            object[] results = this.Invoke("Maintenance_GenererImagesProduits", new object[0]);
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginMaintenance_GenererImagesProduits(System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("Maintenance_GenererImagesProduits", new object[0], callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public bool EndMaintenance_GenererImagesProduits(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void Maintenance_GenererImagesProduitsAsync() {
+            this.Maintenance_GenererImagesProduitsAsync(null);
+        }
+        
+        /// <remarks/>
+        public void Maintenance_GenererImagesProduitsAsync(object userState) {
+            if ((this.Maintenance_GenererImagesProduitsOperationCompleted == null)) {
+                this.Maintenance_GenererImagesProduitsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnMaintenance_GenererImagesProduitsOperationCompleted);
+            }
+            this.InvokeAsync("Maintenance_GenererImagesProduits", new object[0], this.Maintenance_GenererImagesProduitsOperationCompleted, userState);
+        }
+        
+        private void OnMaintenance_GenererImagesProduitsOperationCompleted(object arg) {
+            if ((this.Maintenance_GenererImagesProduitsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Maintenance_GenererImagesProduitsCompleted(this, new Maintenance_GenererImagesProduitsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/Maintenance_GenererImagesPromotions", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool Maintenance_GenererImagesPromotions() {
+            object[] results = this.Invoke("Maintenance_GenererImagesPromotions", new object[0]);
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginMaintenance_GenererImagesPromotions(System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("Maintenance_GenererImagesPromotions", new object[0], callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public bool EndMaintenance_GenererImagesPromotions(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void Maintenance_GenererImagesPromotionsAsync() {
+            this.Maintenance_GenererImagesPromotionsAsync(null);
+        }
+        
+        /// <remarks/>
+        public void Maintenance_GenererImagesPromotionsAsync(object userState) {
+            if ((this.Maintenance_GenererImagesPromotionsOperationCompleted == null)) {
+                this.Maintenance_GenererImagesPromotionsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnMaintenance_GenererImagesPromotionsOperationCompleted);
+            }
+            this.InvokeAsync("Maintenance_GenererImagesPromotions", new object[0], this.Maintenance_GenererImagesPromotionsOperationCompleted, userState);
+        }
+        
+        private void OnMaintenance_GenererImagesPromotionsOperationCompleted(object arg) {
+            if ((this.Maintenance_GenererImagesPromotionsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Maintenance_GenererImagesPromotionsCompleted(this, new Maintenance_GenererImagesPromotionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/Maintenance_GenererImagesFamilles", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool Maintenance_GenererImagesFamilles() {
+            object[] results = this.Invoke("Maintenance_GenererImagesFamilles", new object[0]);
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginMaintenance_GenererImagesFamilles(System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("Maintenance_GenererImagesFamilles", new object[0], callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public bool EndMaintenance_GenererImagesFamilles(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void Maintenance_GenererImagesFamillesAsync() {
+            this.Maintenance_GenererImagesFamillesAsync(null);
+        }
+        
+        /// <remarks/>
+        public void Maintenance_GenererImagesFamillesAsync(object userState) {
+            if ((this.Maintenance_GenererImagesFamillesOperationCompleted == null)) {
+                this.Maintenance_GenererImagesFamillesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnMaintenance_GenererImagesFamillesOperationCompleted);
+            }
+            this.InvokeAsync("Maintenance_GenererImagesFamilles", new object[0], this.Maintenance_GenererImagesFamillesOperationCompleted, userState);
+        }
+        
+        private void OnMaintenance_GenererImagesFamillesOperationCompleted(object arg) {
+            if ((this.Maintenance_GenererImagesFamillesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Maintenance_GenererImagesFamillesCompleted(this, new Maintenance_GenererImagesFamillesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/Maintenance_OptimiserBaseDeDonnées", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool Maintenance_OptimiserBaseDeDonnées() {
+            object[] results = this.Invoke("Maintenance_OptimiserBaseDeDonnées", new object[0]);
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginMaintenance_OptimiserBaseDeDonnées(System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("Maintenance_OptimiserBaseDeDonnées", new object[0], callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public bool EndMaintenance_OptimiserBaseDeDonnées(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void Maintenance_OptimiserBaseDeDonnéesAsync() {
+            this.Maintenance_OptimiserBaseDeDonnéesAsync(null);
+        }
+        
+        /// <remarks/>
+        public void Maintenance_OptimiserBaseDeDonnéesAsync(object userState) {
+            if ((this.Maintenance_OptimiserBaseDeDonnéesOperationCompleted == null)) {
+                this.Maintenance_OptimiserBaseDeDonnéesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnMaintenance_OptimiserBaseDeDonnéesOperationCompleted);
+            }
+            this.InvokeAsync("Maintenance_OptimiserBaseDeDonnées", new object[0], this.Maintenance_OptimiserBaseDeDonnéesOperationCompleted, userState);
+        }
+        
+        private void OnMaintenance_OptimiserBaseDeDonnéesOperationCompleted(object arg) {
+            if ((this.Maintenance_OptimiserBaseDeDonnéesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Maintenance_OptimiserBaseDeDonnéesCompleted(this, new Maintenance_OptimiserBaseDeDonnéesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }
 

@@ -9,7 +9,7 @@
  * field. Every operation sends and receives the WSID header, so all calls made through one
  * instance share that header's value.
  */
-namespace ZalneVex {
+namespace WebZalnevex {
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;

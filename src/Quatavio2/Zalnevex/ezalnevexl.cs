@@ -9,7 +9,7 @@
  * SendOrPostCallback per operation, which routes the outcome to that operation's Completed event,
  * and CancelAsync stops a pending call found by its user state.
  */
-namespace Quatavio2.Zalnevex {
+namespace WebZalnevex {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;

@@ -9,7 +9,7 @@
  * header value held by the client goes out with each request and is replaced by the value the
  * response carries. That makes it state shared by consecutive calls on the same instance.
  */
-namespace WebZalnevex.ZALNEVEX {
+namespace WebZalnevex {
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;
