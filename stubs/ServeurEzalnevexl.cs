@@ -134,7 +134,7 @@ namespace ServiceEzalnevexl
             }
             catch (TargetInvocationException e) { throw e.InnerException; }
             var sortie = new StringBuilder();
-            using (var w = XmlWriter.Create(sortie, new XmlWriterSettings { OmitXmlDeclaration = true }))
+            using (var w = XmlWriter.Create(sortie, new XmlWriterSettings { OmitXmlDeclaration = true, NewLineHandling = NewLineHandling.Entitize }))
             {
                 w.WriteStartElement(nom + "Response", Espace);
                 if (resultat != null)
