@@ -803,8 +803,7 @@ public partial class ezalnevexl : System.Web.Services.Protocols.SoapHttpClientPr
     }
     
     /// <summary>
-    /// Reads the legal information as one string. This class has a read form of it but no update
-    /// form.
+    /// Reads the legal information as one string; ModifierInformationsLégales writes it.
     /// </summary>
     [System.Web.Services.Protocols.SoapHeaderAttribute("WSID", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
     [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:ezalnevexl/LireInformationsLegales", RequestNamespace="urn:ezalnevexl", ResponseNamespace="urn:ezalnevexl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
