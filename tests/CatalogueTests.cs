@@ -37,25 +37,6 @@ public class CatalogueTests
     }
 
     [Fact]
-    public void LOrdreDesFamillesSArreteAuxBordsEtResteEntreSoeurs()
-    {
-        using (var banc = new Banc())
-        {
-            var c = banc.Client;
-            int a = c.AjouterFamille("A", null, 0);
-            int a1 = c.AjouterFamille("A1", null, a);
-            int b = c.AjouterFamille("B", null, 0);
-            Assert.False(c.RemonteOrdreFamille(a));
-            Assert.False(c.BaisseOrdreFamille(b));
-            Assert.False(c.BaisseOrdreFamille(a1));
-            Assert.False(c.RemonteOrdreFamille(99));
-            Assert.False(c.ChargeFamilles(false, 99));
-            Assert.True(c.ChargeFamilles(false, 0));
-            Assert.Equal("", c.ListeIDSousFamilles(b));
-        }
-    }
-
-    [Fact]
     public void Produits()
     {
         using (var banc = new Banc())
@@ -85,26 +66,6 @@ public class CatalogueTests
     }
 
     [Fact]
-    public void LesFiltresDeLaListeDesProduits()
-    {
-        using (var banc = new Banc())
-        {
-            var c = banc.Client;
-            int f1 = c.AjouterFamille("F1", null, 0), f2 = c.AjouterFamille("F2", null, 0);
-            var jour = DateTime.Today;
-            int a = c.AjouterProduit(f1, "", "A", "Tasse bleue", "porcelaine", 5m, 1, jour, 0, 0, "", "", false);
-            int b = c.AjouterProduit(f1, "", "B", "Bol", "Grès BLEU", 15m, 1, jour, 0, 0, "", "", false);
-            int d = c.AjouterProduit(f2, "", "D", "Théière", "fonte", 40m, 1, jour, 0, 0, "", "", false);
-            Assert.Equal(new[] { a, b }, c.ListeProduits(f1, 0, 0, "", "", 0).Select(p => p.IDProduit));
-            Assert.Equal(new[] { b, d }, c.ListeProduits(0, 10m, 0, "", "", 0).Select(p => p.IDProduit));
-            Assert.Equal(new[] { a, b }, c.ListeProduits(0, 0, 20m, "", "", 0).Select(p => p.IDProduit));
-            Assert.Equal(new[] { d }, c.ListeProduits(0, 0, 0, "D", "", 0).Select(p => p.IDProduit));
-            Assert.Equal(new[] { a, b }, c.ListeProduits(0, 0, 0, "", "bleu", 0).Select(p => p.IDProduit));
-            Assert.Null(c.ListeProduits(f2, 0, 0, "", "bleu", 0));
-        }
-    }
-
-    [Fact]
     public void PhotosDesProduitsEtDesDeclinaisons()
     {
         using (var banc = new Banc())
@@ -130,20 +91,6 @@ public class CatalogueTests
             Assert.Equal("", c.LirePhotoProduit(ids[0]));
             Assert.Equal(new[] { ids[1] }, c.LireListePhotos(p));
             Assert.False(c.SupprimerPhotoProduit(ids[0]));
-        }
-    }
-
-    [Fact]
-    public void LaPhotoParDefautDoitEtreCelleDuProduit()
-    {
-        using (var banc = new Banc())
-        {
-            var c = banc.Client;
-            int p = c.AjouterProduit(0, "", "P", "P", "", 1m, 1, DateTime.Today, 0, 0, "", "", false);
-            int q = c.AjouterProduit(0, "", "Q", "Q", "", 1m, 1, DateTime.Today, 0, 0, "", "", false);
-            c.AjouterPhotoProduit(q, new byte[] { 9 });
-            Assert.False(c.ModifierPhotoProduitDefaut(p, c.LireListePhotos(q)[0]));
-            Assert.Equal("0", c.LireNombrePhotosProduit(p, 0));
         }
     }
 

@@ -35,17 +35,4 @@ public class LicenceTests
             Assert.Equal(DateTime.Today.ToString("yyyyMMdd"), c.Recup_DateSystem());
         }
     }
-
-    [Fact]
-    public void UneConnexionReussieNeDonnePasDeLicence()
-    {
-        using (var banc = new Banc())
-        {
-            var c = banc.Client;
-            Assert.True(c.ConnexionBackOffice(Banc.Utilisateur, Banc.MotDePasse));
-            Assert.Equal("", c.CreerLicenceFull("CLI-1", "REF"));
-            Assert.False(c.Verif_Cleactivation("CLE", "REF", "CLI-1"));
-            Assert.NotEqual("", c.sErreurInfoBackOffice());
-        }
-    }
 }

@@ -63,15 +63,6 @@ public class ReglagesTests
             Assert.False(c.LireDemandeAffichageNomSite());
             Assert.True(c.ModifierDemandeAffichageNomSite(true));
             Assert.True(c.LireDemandeAffichageNomSite());
-        }
-    }
-
-    [Fact]
-    public void LogoEtBandeauReviennentAuDefaut()
-    {
-        using (var banc = new Banc())
-        {
-            var c = banc.Client;
             Assert.False(c.LogoSiteEstPersonnalisé());
             c.ModifierLogoSite("logo.png");
             Assert.Equal("logo.png", c.LireLogoSite());
