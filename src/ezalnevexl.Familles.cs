@@ -6,7 +6,7 @@
  * which looks up the attributed blocking method of that name to build and read the XML. The WSID
  * member goes out as a SOAP header on every attributed call and is read back from every response,
  * so it is state shared by all calls on one instance. Warnings about missing XML documentation are
- * switched off for the whole class.
+ * switched off for this file.
  */
 #pragma warning disable 1591
 
